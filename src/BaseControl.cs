@@ -28,10 +28,11 @@ namespace SOLRINIX.Bases.Controls
         }
 
         /// <summary>
-        /// The host window hands its key presses here.
+        /// The host window hands its key presses here; Esc closes the window that holds the control.
         /// </summary>
         public virtual void PassOnKeys(object sender, KeyEventArgs e)
         {
+            if (e.KeyCode == Keys.Escape) Cancel(sender, e);
         }
 
         public virtual void Close()

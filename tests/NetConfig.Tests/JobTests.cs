@@ -238,7 +238,7 @@ namespace SOLRINIX.NetConfig.Tests
         [Theory]
         [InlineData(false)]
         [InlineData(true)]
-        public void Keys_EnableSerialPanelOnlyWithBaudrate_EscClosesListener(bool baudrate)
+        public void Keys_EnableSerialPanelOnlyWithBaudrate_EscClosesListenerAndWindow(bool baudrate)
         {
             using (Harness h = new Harness(baudrate: baudrate))
             {
@@ -248,6 +248,7 @@ namespace SOLRINIX.NetConfig.Tests
                 Assert.True(h.Listening());
                 h.Key(System.Windows.Forms.Keys.Escape);
                 Assert.False(h.Listening());
+                Assert.True(h.Form.IsDisposed);
             }
         }
 

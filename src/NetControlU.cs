@@ -338,13 +338,18 @@ namespace SOLRINIX.NetConfig
             {
                 // Baudrate is stored least significant byte first. For example, [0x00, 0xC2, 0x01,
                 // 0x00] gives 0x01*65536 + 0xC2*256 + 0 = 115200.
-                cmbBaudRate.Text = ((para.Baudrate[3] * 65536 * 256) + (para.Baudrate[2] * 65536) + (para.Baudrate[1] * 256) + para.Baudrate[0]).ToString();
+                string baudrate = ((para.Baudrate[3] * 65536 * 256) + (para.Baudrate[2] * 65536) + (para.Baudrate[1] * 256) + para.Baudrate[0]).ToString();
+                // The list-style combo shows only its items, so a rate that the list lacks is
+                // added to it, and a save sends it back.
+                if (!cmbBaudRate.Items.Contains(baudrate)) cmbBaudRate.Items.Add(baudrate);
+                cmbBaudRate.Text = baudrate;
                 // The stored values are offsets from the list starts: data bits 5..8 map to index
-                // 0..3, parity 1..5 to NONE..SPACE, and stop bits 1..2 to index 0..1. Any value
-                // outside these ranges throws, and the catch then skips every field after it.
-                cmbData.SelectedIndex = para.DataSize - 5;
-                cmbParity.SelectedIndex = para.Parity - 1;
-                cmbStop.SelectedIndex = para.StopBits - 1;
+                // 0..3, parity 1..5 to NONE..SPACE, and stop bits 1..2 to index 0..1. A value
+                // outside these ranges leaves its list without a selection, and a save then keeps
+                // the value read from the device.
+                cmbData.SelectedIndex = ListIndex(cmbData, para.DataSize - 5);
+                cmbParity.SelectedIndex = ListIndex(cmbParity, para.Parity - 1);
+                cmbStop.SelectedIndex = ListIndex(cmbStop, para.StopBits - 1);
                 txtPort.Text = BctConvert.BytesToPort(para.TelnetLocalPort, 0, true).ToString();
                 txtRemotePort.Text = BctConvert.BytesToPort(para.TelnetRemotePort, 0, true).ToString();
                 // TelnetURL is a fixed-length buffer, so its zero padding is removed before the
@@ -352,7 +357,7 @@ namespace SOLRINIX.NetConfig
                 txtRemoteIP.Text = System.Text.Encoding.Default.GetString(para.TelnetURL).Replace("\0","");
                 // WorkMode is used directly as the index into UDP Client, TCP Client, UDP Server,
                 // TCP Server and HTTPD.
-                cmbServType.SelectedIndex = para.WorkMode;
+                cmbServType.SelectedIndex = ListIndex(cmbServType, para.WorkMode);
                 // Bit 0x04 of the data Flags selects "Modbus TCP"; HTTPD mode (index 4) then
                 // forces it back to None while the combo is visible.
                 cmbModbus.SelectedIndex = ((para.Flags & 0x04) > 0) ? 1 : 0;
@@ -364,6 +369,12 @@ namespace SOLRINIX.NetConfig
                 cmbHttpdMode.SelectedIndex = (para.PackLen[0] > 0) ? 1 : 0;
             }
             catch { }
+        }
+
+        // The index when the list holds it, else -1 for no selection.
+        private static int ListIndex(ComboBox cmb, int index)
+        {
+            return (index >= 0 && index < cmb.Items.Count) ? index : -1;
         }
 
         public void ShowNDevParam(NetDevParamUHeart para)
@@ -571,16 +582,17 @@ namespace SOLRINIX.NetConfig
             paramdata.Baudrate[0] = (byte)value;
             // Adds back the list offsets removed on display, so index 3 of the data list is stored
             // as 8 bits.
-            paramdata.DataSize = (byte)(cmbData.SelectedIndex + 5);
-            paramdata.Parity = (byte)(cmbParity.SelectedIndex + 1);
-            paramdata.StopBits = (byte)(cmbStop.SelectedIndex + 1);
+            // A list without a selection keeps the value read from the device.
+            if (cmbData.SelectedIndex >= 0) paramdata.DataSize = (byte)(cmbData.SelectedIndex + 5);
+            if (cmbParity.SelectedIndex >= 0) paramdata.Parity = (byte)(cmbParity.SelectedIndex + 1);
+            if (cmbStop.SelectedIndex >= 0) paramdata.StopBits = (byte)(cmbStop.SelectedIndex + 1);
             paramdata.TelnetLocalPort = BctConvert.PortToBytes(txtPort.Text.Trim(), true);
             paramdata.TelnetRemotePort = BctConvert.PortToBytes(txtRemotePort.Text.Trim(), true);
             byte[] bytedata = System.Text.Encoding.Default.GetBytes(txtRemoteIP.Text.Trim());
             if (paramdata.TelnetURL == null) paramdata.TelnetURL = new byte[30];
             Array.Clear(paramdata.TelnetURL, 0, paramdata.TelnetURL.Length);
             bytedata.CopyTo(paramdata.TelnetURL, 0);
-            paramdata.WorkMode = (byte)cmbServType.SelectedIndex;
+            if (cmbServType.SelectedIndex >= 0) paramdata.WorkMode = (byte)cmbServType.SelectedIndex;
             // Bit 0x04 is changed only when the Modbus combo is visible and the mode is not HTTPD;
             // otherwise the bit keeps the value read from the device.
             if (cmbModbus.Visible)

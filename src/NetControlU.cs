@@ -178,7 +178,7 @@ namespace SOLRINIX.NetConfig
             try
             {
                 // The three arrays must stay parallel, with 32 entries each, and in the same order
-                // as the assignments below, because shows is read only by position through jj.
+                // as the assignments below, because shows is read only by position through index.
                 string[] enstr = { "Get Settings", "Set Settings", "Default Settings", "Save&&Reboot", "Base Settings", "Serial Settings", "Other Settings", "Server Type" //管理
 , "DHCP Mode", "DHCP", "Static IP", "Mac Address", "Dev Name", "Device IP", "Device Port", "Gateway", "Net Mask", "Server IP", "Server Port" //网络参数
 , "Show", "**This form parameter is generally default, not need change.", "Baudtate", "Parity/Data/Stop", "Device ID", "Device ID Type", "Send ID when connected", "Send data with ID" //串口参数
@@ -193,9 +193,7 @@ namespace SOLRINIX.NetConfig
  , "顯示", "**此界面參數一般保持默認值.", "HTTP服務端口", "用戶名", "密碼" };//其他參數
                 //取回显示语言
                 string[] shows = IniSettings.LoadLanguage("net/netu", enstr, zhstr, twstr);
-                // jj is the read cursor into shows; ii saves the DHCP selection across the item
-                // rebuild.
-                int ii = 0, jj = 0;
+                int dhcpIndex = 0, index = 0;
 
                 //窗体
                 Text = IniSettings.GetLanguageString("NET SETTINGS(UT Version)", "网络参数配置(UT版)");
@@ -203,49 +201,49 @@ namespace SOLRINIX.NetConfig
 
                 //控件赋值开始
                 //button
-                btnGetInfo.Text = shows[jj++];
-                btnSetInfo.Text = shows[jj++];
-                btnDefInfo.Text = shows[jj++];
-                btnSaveInfo.Text = shows[jj++];
+                btnGetInfo.Text = shows[index++];
+                btnSetInfo.Text = shows[index++];
+                btnDefInfo.Text = shows[index++];
+                btnSaveInfo.Text = shows[index++];
                 //groupbox
-                grbBase.Text = shows[jj++];
-                grbComport.Text = shows[jj++];
-                grbOther.Text = shows[jj++];
+                grbBase.Text = shows[index++];
+                grbComport.Text = shows[index++];
+                grbOther.Text = shows[index++];
                 //label
-                lblServType.Text = shows[jj++];
-                lblDhcpMode.Text = shows[jj++];
+                lblServType.Text = shows[index++];
+                lblDhcpMode.Text = shows[index++];
                 // Items.Clear resets SelectedIndex to -1, so the current choice is saved first and
                 // restored once the two translated items are back.
-                ii = cmbDhcpMode.SelectedIndex;
+                dhcpIndex = cmbDhcpMode.SelectedIndex;
                 cmbDhcpMode.Items.Clear();
-                cmbDhcpMode.Items.Add(shows[jj++]);
-                cmbDhcpMode.Items.Add(shows[jj++]);
+                cmbDhcpMode.Items.Add(shows[index++]);
+                cmbDhcpMode.Items.Add(shows[index++]);
                 // Restoring the index raises cmbDhcpMode_SelectedIndexChanged only if the value
                 // differs, which refills the IP fields from netTran.ParamUBase.
-                cmbDhcpMode.SelectedIndex = ii;
-                lblMac.Text = shows[jj++];
-                lblDevName.Text = shows[jj++];
-                lblIP.Text = shows[jj++];
-                lblPort.Text = shows[jj++];
-                lblGateWay.Text = shows[jj++];
-                lblNetMask.Text = shows[jj++];
-                lblRemoteIP.Text = shows[jj++];
-                lblRemotePort.Text = shows[jj++];
-                chkIsShowComport.Text = shows[jj++];
-                lblComportAttend.Text = shows[jj++];
-                lblBaudRate.Text = shows[jj++];
-                lblComPara.Text = shows[jj++];
-                lblDevID.Text = shows[jj++];
-                lblDevIDType.Text = shows[jj++];
+                cmbDhcpMode.SelectedIndex = dhcpIndex;
+                lblMac.Text = shows[index++];
+                lblDevName.Text = shows[index++];
+                lblIP.Text = shows[index++];
+                lblPort.Text = shows[index++];
+                lblGateWay.Text = shows[index++];
+                lblNetMask.Text = shows[index++];
+                lblRemoteIP.Text = shows[index++];
+                lblRemotePort.Text = shows[index++];
+                chkIsShowComport.Text = shows[index++];
+                lblComportAttend.Text = shows[index++];
+                lblBaudRate.Text = shows[index++];
+                lblComPara.Text = shows[index++];
+                lblDevID.Text = shows[index++];
+                lblDevIDType.Text = shows[index++];
                 // The "Send ID when connected" and "Send data with ID" entries map to the first
                 // two ID type check boxes; the other six keep their designer text.
-                chkIDType1.Text = shows[jj++];
-                chkIDType2.Text = shows[jj++];
-                chkIsShowOther.Text = shows[jj++];
-                lblOtherAttend.Text = shows[jj++];
-                lblHttpPort.Text = shows[jj++];
-                lblUserName.Text = shows[jj++];
-                lblPassword.Text = shows[jj++];
+                chkIDType1.Text = shows[index++];
+                chkIDType2.Text = shows[index++];
+                chkIsShowOther.Text = shows[index++];
+                lblOtherAttend.Text = shows[index++];
+                lblHttpPort.Text = shows[index++];
+                lblUserName.Text = shows[index++];
+                lblPassword.Text = shows[index++];
                 //控件赋值结束
             }
             catch { }

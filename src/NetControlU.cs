@@ -10,7 +10,6 @@
  */
 using SOLRINIX.Bases.Controls;
 using SOLRINIX.Initializer;
-using SOLRINIX.NetConfig;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -510,14 +509,12 @@ namespace SOLRINIX.NetConfig
             {
                 // A block that was never filled has null arrays, so it is rebuilt from 67 zero
                 // bytes to give each array field a buffer before anything is written.
-                byte[] initbyte = new byte[67];
-                parambase = BctConvert.BytesToStruct<NetDevParamUBase>(initbyte);
+                parambase = BctConvert.BytesToStruct<NetDevParamUBase>(new byte[67]);
             }
 
-            int flags = cmbDhcpMode.SelectedIndex;
             // This replaces the whole Flags byte, so only the DHCP bit survives: Static IP (index
             // 1) gives 0x80 and DHCP gives 0x00.
-            parambase.Flags = (byte)(flags << 7);
+            parambase.Flags = (byte)(cmbDhcpMode.SelectedIndex << 7);
             // In DHCP mode the address fields are left as they were, because the text boxes are
             // blank and disabled.
             if (cmbDhcpMode.SelectedIndex == 1)
@@ -564,8 +561,7 @@ namespace SOLRINIX.NetConfig
             {
                 // Same zero-byte initialisation as the base block, used when no fetch has filled
                 // this block.
-                byte[] initbyte = new byte[67];
-                paramdata = BctConvert.BytesToStruct<NetDevParamUData>(initbyte);
+                paramdata = BctConvert.BytesToStruct<NetDevParamUData>(new byte[67]);
             }
 
             // Convert.ToInt32 throws if the baud rate text is empty or not a number, and there is

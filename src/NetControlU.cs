@@ -869,7 +869,6 @@ namespace SOLRINIX.NetConfig
             base.Dispose(disposing);
         }
 
-        #region Component Designer generated code
         /// <summary> 
         /// Required method for Designer support - do not modify 
         /// the contents of this method with the code editor.
@@ -2185,7 +2184,6 @@ namespace SOLRINIX.NetConfig
             this.ResumeLayout(false);
 
         }
-        #endregion
         #endregion
     }
 }
